@@ -1,0 +1,18 @@
+#pragma warning disable 1591
+
+namespace Briraria.Delo.Xsd.Digital.Cat01_004_00003
+{
+    using System.Xml.Serialization;
+    
+    /// <summary>
+    /// An empty subclass whose only role is to place the base link type in the Cat01-004-00003
+    /// namespace.
+    /// </summary>
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(TypeName = "ТипСсылкаСправочника", Namespace="urn:Cat01-004-00003:CatalogMeta:v1.0.0")]
+    public class ТипСсылкаСправочника: Briraria.Delo.Xsd.Digital.Adm01_002.ТипСсылкаСправочника {
+    }
+
+}
+
+#pragma warning restore 1591

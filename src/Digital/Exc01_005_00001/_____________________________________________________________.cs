@@ -1,0 +1,34 @@
+namespace Briraria.Delo.Xsd.Digital.Exc01_005_00001 {
+    using Briraria.Delo.Xsd.Digital.Interfaces;
+    using System.Xml.Serialization;
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "7.0.3606.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="urn:Exc01-005-00001:ExchangeMeta:v1.0.0")]
+    public partial class ТипПредставлениеПромежуточногоДокладаПредметыСобытияПоручение : ТипПоручение, ITask {
+        
+        private ТипПредметыСобытияПоручениеДанныеДляВизуализации данныеДляВизуализацииField;
+        
+        /// <remarks/>
+        public ТипПредметыСобытияПоручениеДанныеДляВизуализации ДанныеДляВизуализации {
+            get {
+                return this.данныеДляВизуализацииField;
+            }
+            set {
+                this.данныеДляВизуализацииField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public ICoordinationVisualisation ДанныеДляКоординации { get { return null; } }
+
+        ICoordinationVisualisation ITask.ДанныеДляВизуализации {
+            get {
+                return ДанныеДляВизуализации;
+            }
+        }
+    }
+}
