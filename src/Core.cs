@@ -855,4 +855,60 @@ namespace Briraria.Delo.XSD
         /// </summary>
         [XmlText()] public string Value { get; set; }
     }
+
+    /// <summary>
+    /// What ExportInfo offers its readers: the resources, documents, tasks and sender of an export.
+    /// </summary>
+    public interface IExportInfo
+    {
+        List<ResourceInfo> GetResourceList();
+
+        List<Document> GetDocumentList();
+
+        List<Task> GetTaskList();
+
+        Sender GetSender();
+    }
+
+    [Serializable]
+    public enum Sex
+    {
+        Male,
+        Female
+    }
+
+    /// <summary>
+    /// The kind of SEV message a header belongs to.
+    /// </summary>
+    [Serializable]
+    public enum DocumentMessageType
+    {
+        Document,
+        Report
+    }
+
+    [Serializable]
+    public enum DocumentType
+    {
+        Incoming,
+        Outgoing,
+        Internal
+    }
+
+    [Serializable]
+    public enum Status
+    {
+        Project,
+        Registered
+    }
+
+    /// <summary>
+    /// Whether the document exists on paper or as an electronic document; written as its number.
+    /// </summary>
+    [Serializable]
+    public enum EDocument
+    {
+        Paper,
+        Electronic
+    }
 }

@@ -184,4 +184,14 @@ namespace Briraria.Delo.XSD
             }
         }
     }
+
+    /// <summary>
+    /// An approval step is either a visa or a signature.
+    /// </summary>
+    [System.SerializableAttribute()]
+    public enum ApprovalKind
+    {
+        Visa,
+        Sign
+    }
 }

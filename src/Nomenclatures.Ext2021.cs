@@ -123,4 +123,16 @@ namespace Briraria.Delo.XSD
 
         public LinkType LinkType { get; set; }
     }
+
+    /// <summary>
+    /// The format of AdditionalField.Value.
+    /// </summary>
+    [System.SerializableAttribute()]
+    public enum AdditionalFieldType
+    {
+        Text,
+        Date,
+        Decimal,
+        Flag
+    }
 }

@@ -109,4 +109,15 @@ namespace Briraria.Delo.XSD
 
         public string Point { get; set; }
     }
+
+    /// <summary>
+    /// The kind of an electronic signature; written as its number.
+    /// </summary>
+    [System.SerializableAttribute()]
+    public enum EDSKind
+    {
+        Simple,
+        Unqualified,
+        Qualified
+    }
 }

@@ -380,4 +380,21 @@ namespace Briraria.Delo.XSD
         [System.Xml.Serialization.XmlTextAttribute()]
         public string Name { get; set; }
     }
+
+    /// <summary>
+    /// A task is either a resolution or a task.
+    /// </summary>
+    [System.SerializableAttribute()]
+    public enum TaskType
+    {
+        Resolution,
+        Task
+    }
+
+    [System.SerializableAttribute()]
+    public enum ControlState
+    {
+        Controlled,
+        NotControlled
+    }
 }

@@ -1090,4 +1090,63 @@ namespace Briraria.Delo.XSD.Email {
     public class DocumentTypeAuthorOutNumber {
         public RegNumberType RegNumber { get; set; }
     }
+
+    [global::System.SerializableAttribute()]
+    public class DocumentTypeValidator {
+        /// <summary>
+        /// As for an author, the runtime type of Item selects &lt;Organization&gt; or
+        /// &lt;PrivatePerson&gt;.
+        /// </summary>
+        [global::System.Xml.Serialization.XmlElementAttribute("Organization", typeof(DocumentTypeAuthorOrganization))]
+        [global::System.Xml.Serialization.XmlElementAttribute("PrivatePerson", typeof(PrivatePersonType))]
+        public object Item { get; set; }
+
+        [global::System.Xml.Serialization.XmlAttributeAttribute("type")]
+        public FaceType Type { get; set; }
+    }
+
+    [global::System.SerializableAttribute()]
+    public class DocumentTypeAddressee {
+        [global::System.Xml.Serialization.XmlElementAttribute("Organization", typeof(TaskOrganizationType))]
+        [global::System.Xml.Serialization.XmlElementAttribute("PrivatePerson", typeof(PrivatePersonType))]
+        public object Item { get; set; }
+
+        [global::System.Xml.Serialization.XmlAttributeAttribute("type")]
+        public FaceType Type { get; set; }
+    }
+
+    [global::System.SerializableAttribute()]
+    public class DocumentTypeWriter {
+        public TaskOrganizationType Organization { get; set; }
+
+        [global::System.Xml.Serialization.XmlAttributeAttribute("type")]
+        public FaceType Type { get; set; }
+    }
+
+    /// <summary>
+    /// Who a participant of a document is: an organization or a private person.
+    /// </summary>
+    [global::System.SerializableAttribute()]
+    public enum FaceType {
+        Organization,
+        PrivatePerson,
+    }
+
+    /// <summary>
+    /// The format of an additional field's text.
+    /// </summary>
+    [global::System.SerializableAttribute()]
+    public enum AdvFieldsEnumType {
+        Text,
+        Date,
+        Decimal,
+        Flag,
+    }
+
+    [global::System.SerializableAttribute()]
+    public enum EcontactEnumType {
+        Email,
+        Phone,
+        Fax,
+    }
 }

@@ -85,6 +85,6 @@ namespace Briraria.Delo.Xsd.Digital.Doc01_005_00002 {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="urn:Doc01-005-00002:DocumentMeta:v1.0.0")]
-    public partial class ТипЭкземплярДокументаРегистрацияДокумента : Briraria.Delo.Xsd.Digital.Adm01_002.ТипРегистрацияДокумента1 {
+    public partial class ТипЭкземплярДокументаРегистрацияДокумента : Briraria.Delo.Xsd.Digital.Adm01_002.ТипРегистрацияДокумента {
     }
 }

@@ -15,6 +15,6 @@ namespace Briraria.Delo.Xsd.Digital.Exc01_004_00001
         public ТипСсылкаДокумента Ссылка { get; set; }
 
         /// <remarks/>
-        public ТипСсылкаСправочника ТипСвязи { get; set; }
+        public Cat01_004_00004.ТипСсылкаСправочника ТипСвязи { get; set; }
     }
 }

@@ -1,8 +1,4 @@
 using System.Xml.Serialization;
-using Briraria.Delo.Xsd.Digital.Adm01_003.Результаты;
-using Briraria.Delo.Xsd.Digital.Adm01_003.Содержимое.Архивный;
-using Briraria.Delo.Xsd.Digital.Adm01_003.Содержимое.Импорт;
-using Briraria.Delo.Xsd.Digital.Adm01_003.Содержимое.Простой;
 
 namespace Briraria.Delo.Xsd.Digital.Exc01_005_00001
 {

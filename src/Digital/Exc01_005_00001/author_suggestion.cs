@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using Briraria.Delo.Xsd.Digital.Adm01_003.Результаты;
 
 namespace Briraria.Delo.Xsd.Digital.Exc01_005_00001
 {
