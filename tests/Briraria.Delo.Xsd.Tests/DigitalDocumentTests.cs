@@ -56,7 +56,7 @@ public class DigitalDocumentTests
         },
     };
 
-    static Doc002.ТипЭкземплярДокумента Document(params object[] messages) => new()
+    internal static Doc002.ТипЭкземплярДокумента Document(params object[] messages) => new()
     {
         ДанныеДокумента = new Doc002.ТипЭкземплярДокументаДанныеДокумента
         {
@@ -65,8 +65,11 @@ public class DigitalDocumentTests
         },
     };
 
-    [Fact]
-    public void Doc01_002_00001IsReadAndWalkedThroughIDigitalDocument()
+    /// <summary>
+    /// A Doc01-002-00001 document with two messages, a ВыдачаПоручения that the kind leaves out, a
+    /// registration and a signature.
+    /// </summary>
+    internal static string SampleXml()
     {
         var accepted = new ТипПринятиеИнформацииОбИсполнении
         {
@@ -91,9 +94,13 @@ public class DigitalDocumentTests
         };
         var document = Document(accepted, new ТипВыдачаПоручения(), assigned);
         document.РегистрацияДокумента = new Doc002.ТипЭкземплярДокументаРегистрацияДокумента { Any = [XmlText.Element(Direction("12-34"))] };
-        var xml = XmlText.Write(document).Replace("</Документ>", SignatureXml + "</Документ>");
+        return XmlText.Write(document).Replace("</Документ>", SignatureXml + "</Документ>");
+    }
 
-        IDigitalDocument read = XmlText.Read<Doc002.ТипЭкземплярДокумента>(xml);
+    [Fact]
+    public void Doc01_002_00001IsReadAndWalkedThroughIDigitalDocument()
+    {
+        IDigitalDocument read = XmlText.Read<Doc002.ТипЭкземплярДокумента>(SampleXml());
 
         var header = read.ДанныеДокумента.ЗаголовокДокумента;
         Assert.Equal("Doc01-002-00001", header.ВидИД);

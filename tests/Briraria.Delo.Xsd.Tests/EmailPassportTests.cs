@@ -6,7 +6,7 @@ namespace Briraria.Delo.Xsd.Tests;
 
 public class EmailPassportTests
 {
-    static DocumentType Document()
+    internal static DocumentType Document()
     {
         var document = new DocumentType { IdNumber = "d-1", Type = 1, Pages = 3 };
         var organization = new DocumentTypeAuthorOrganization { ShortName = "Org" };

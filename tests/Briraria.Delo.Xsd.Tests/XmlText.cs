@@ -8,11 +8,19 @@ namespace Briraria.Delo.Xsd.Tests;
 /// </summary>
 static class XmlText
 {
+    /// <summary>
+    /// The text declares UTF-8, the encoding that XmlValidator reads a string in.
+    /// </summary>
     public static string Write<T>(T value)
     {
-        using var writer = new StringWriter();
+        using var writer = new Utf8Writer();
         new XmlSerializer(value!.GetType()).Serialize(writer, value);
         return writer.ToString();
+    }
+
+    class Utf8Writer : StringWriter
+    {
+        public override System.Text.Encoding Encoding => System.Text.Encoding.UTF8;
     }
 
     public static T Read<T>(string xml)
