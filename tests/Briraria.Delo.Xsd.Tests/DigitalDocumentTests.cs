@@ -118,8 +118,7 @@ public class DigitalDocumentTests
 
         // The signature is written back whole.
         var written = XDocument.Parse(XmlText.Write((Doc002.ТипЭкземплярДокумента)read)).Root!.Element(Dsig + "Signature")!;
-        Assert.True(XNode.DeepEquals(XElement.Parse(SignatureXml, LoadOptions.None), XElement.Parse(written.ToString(), LoadOptions.None)),
-            written.ToString());
+        Assert.True(XNode.DeepEquals(XElement.Parse(SignatureXml), written), written.ToString());
     }
 
     [Fact]
@@ -179,7 +178,6 @@ public class DigitalDocumentTests
         {
             РегистрацияДокумента = new Doc002.ТипЭкземплярДокументаРегистрацияДокумента { Any = [XmlText.Element(new ТипИсходящий())] },
         };
-
         IDigitalDocument empty = new Doc002.ТипЭкземплярДокумента();
 
         Assert.Null(document.РегистрацияДокумента.НаправлениеИсходящего);

@@ -1,5 +1,4 @@
 using System.Text;
-using System.Xml.Serialization;
 using Briraria.Delo.XSD;
 using Briraria.Delo.XSD.Email;
 using Briraria.Delo.XSD.Medo.IEDMS271;
