@@ -129,7 +129,7 @@ public class DigitalDocumentTests
             ДанныеДокумента = new()
             {
                 ЗаголовокДокумента = new() { ТребуетПодписания = ТипБулево.Да },
-                СообщенияДокумента = [new ТипВыдачаПоручения { ПредметыСобытия = new() { Поручение = new() { СостояниеПредмета = ТипСостояниеПоручение.Закрыто } } }],
+                СообщенияДокумента = [new ТипВыдачаПоручения { ПредметыСобытия = new() { Поручение = new() { СостояниеПредмета = ТипСостояниеПоручение.Закрыто, ДанныеДляВизуализации = new() { ТекстПоручения = "Подготовить ответ" } } } }],
             },
         };
         var report = new Digital.Doc01_005_00002.ТипЭкземплярДокумента
@@ -149,6 +149,8 @@ public class DigitalDocumentTests
         Assert.Equal(ТипБулево.Да, readIssue.ДанныеДокумента.ЗаголовокДокумента.ТребуетПодписания);
         var task = (ТипВыдачаПорученияПредметыСобытияПоручение)readIssue.ДанныеДокумента.СообщенияДокумента.Single().ПредметыСобытия.Поручение;
         Assert.Equal(ТипСостояниеПоручение.Закрыто, task.СостояниеПредмета);
+        var visualisation = (ТипВыдачаПорученияПредметыСобытияПоручениеДанныеДляВизуализации)((ITask)task).ДанныеДляВизуализации;
+        Assert.Equal("Подготовить ответ", visualisation.ТекстПоручения);
         Assert.Equal("Exc01-005-00001-Event0003", readReport.ДанныеДокумента.СообщенияДокумента.Single().ИнформацияОСобытии.ВидИД);
         var suggestion = readProposal.ДанныеДокумента.СообщенияДокумента.Single().ПредметыСобытия.Предложение;
         Assert.Equal("Соисполнитель", suggestion.ВидВладельца.ВидНазвание);
@@ -182,5 +184,27 @@ public class DigitalDocumentTests
 
         Assert.Null(document.РегистрацияДокумента.НаправлениеИсходящего);
         Assert.Null(empty.РегистрацияДокумента.НаправлениеИсходящего);
+    }
+
+    [Fact]
+    public void RegistrationRefusalKeepsItsSenderAgentAndRecipients()
+    {
+        var refusal = new ТипОтказВРегистрации
+        {
+            АгентыСобытия = new()
+            {
+                АгентОтправитель = new() { Получатель = new() { СсылкаАгента = new() { УУИД = "receiver" } } },
+                АгентыПолучатели = new() { Отправитель = new() { СсылкаАгента = new() { УУИД = "sender" } } },
+            },
+        };
+
+        var xml = XmlText.Write(refusal);
+        var errors = new List<string>();
+
+        Assert.True(Briraria.Delo.XSD.XmlValidator.Validate(xml, Briraria.Delo.XSD.XmlValidator.Schema.Digtal_All, ref errors), string.Join("\n", errors));
+        var read = XmlText.Read<ТипОтказВРегистрации>(xml);
+
+        Assert.Equal("receiver", read.АгентыСобытия.АгентОтправитель.Получатель.СсылкаАгента.УУИД);
+        Assert.Equal("sender", read.АгентыСобытия.АгентыПолучатели.Отправитель.СсылкаАгента.УУИД);
     }
 }

@@ -49,6 +49,13 @@ namespace Briraria.Delo.Xsd.Digital.Exc01_004_00001
     {
         
         /// <remarks/>
+        public Briraria.Delo.Xsd.Digital.Exc01_004_00001.ТипАгентПолучатель АгентОтправитель
+        {
+            get;
+            set;
+        }
+        
+        /// <remarks/>
         public Briraria.Delo.Xsd.Digital.Exc01_004_00001.ТипАгентОтправитель АгентыПолучатели
         {
             get;

@@ -31,9 +31,13 @@ namespace Briraria.Delo.Xsd.Digital.Exc01_005_00001
 	
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="urn:Exc01-005-00001:ExchangeMeta:v1.0.0")]
-	public partial class ТипВыдачаПорученияПредметыСобытияПоручениеДанныеДляВизуализации {
+	public partial class ТипВыдачаПорученияПредметыСобытияПоручениеДанныеДляВизуализации: NS.ICoordinationVisualisation {
 		public string ТекстПоручения { get; set; }
 		
+		/// <summary>
+		/// The visualisation data of an issued instruction holds its text and no item.
+		/// </summary>
+		NS3.ТипРеквизитыПунктаДокумента NS.ICoordinationVisualisation.ПунктПоручения => null;
 	}
 	
 	[System.SerializableAttribute()]

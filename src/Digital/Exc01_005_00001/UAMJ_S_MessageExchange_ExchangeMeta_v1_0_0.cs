@@ -822,7 +822,7 @@ namespace Briraria.Delo.Xsd.Digital.Exc01_005_00001
         /// </summary>
         public ТипВыдачаПорученияПредметыСобытияПоручениеДанныеДляКоординации ДанныеДляКоординации { get; set; }
 
-        ICoordinationVisualisation ITask.ДанныеДляВизуализации => null;
+        ICoordinationVisualisation ITask.ДанныеДляВизуализации => this.ДанныеДляВизуализации;
 
         /// <summary>
         /// The coordination data is passed through typed as ICoordinationVisualisation. It is null
