@@ -1,4 +1,5 @@
 using System.Xml.Linq;
+using Briraria.Delo.XSD;
 using Briraria.Delo.Xsd.Digital.Adm01_001;
 using Briraria.Delo.Xsd.Digital.Adm01_002;
 using Briraria.Delo.Xsd.Digital.Exc01_004_00001;
@@ -201,7 +202,7 @@ public class DigitalDocumentTests
         var xml = XmlText.Write(refusal);
         var errors = new List<string>();
 
-        Assert.True(Briraria.Delo.XSD.XmlValidator.Validate(xml, Briraria.Delo.XSD.XmlValidator.Schema.Digtal_All, ref errors), string.Join("\n", errors));
+        Assert.True(XmlValidator.Validate(xml, XmlValidator.Schema.Digtal_All, ref errors), string.Join("\n", errors));
         var read = XmlText.Read<ТипОтказВРегистрации>(xml);
 
         Assert.Equal("receiver", read.АгентыСобытия.АгентОтправитель.Получатель.СсылкаАгента.УУИД);
