@@ -1,13 +1,12 @@
-using NS6 = Briraria.Delo.Xsd.Digital.Cat01_005_0001;
-using NS1 = Briraria.Delo.Xsd.Digital.Cat01_005_0002;
-using NS2 = Briraria.Delo.Xsd.Digital.Cat01_005_0003;
-using NS4 = Briraria.Delo.Xsd.Digital.Adm01_002;
-using NS5 = Briraria.Delo.Xsd.Digital.Adm01_003;
-using NS3 = Briraria.Delo.Xsd.Digital.Adm01_005;
-using NS = Briraria.Delo.Xsd.Digital.Interfaces;
+using Cat01_005_0001 = Briraria.Delo.Xsd.Digital.Cat01_005_0001;
+using Cat01_005_0002 = Briraria.Delo.Xsd.Digital.Cat01_005_0002;
+using Cat01_005_0003 = Briraria.Delo.Xsd.Digital.Cat01_005_0003;
+using Adm01_002 = Briraria.Delo.Xsd.Digital.Adm01_002;
+using Adm01_003 = Briraria.Delo.Xsd.Digital.Adm01_003;
+using Adm01_005 = Briraria.Delo.Xsd.Digital.Adm01_005;
+using Interfaces = Briraria.Delo.Xsd.Digital.Interfaces;
 using System.Xml.Serialization;
 using System;
-#pragma warning disable
 
 namespace Briraria.Delo.Xsd.Digital.Exc01_005_00001
 {
@@ -31,21 +30,21 @@ namespace Briraria.Delo.Xsd.Digital.Exc01_005_00001
 	
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="urn:Exc01-005-00001:ExchangeMeta:v1.0.0")]
-	public partial class ТипВыдачаПорученияПредметыСобытияПоручениеДанныеДляВизуализации: NS.ICoordinationVisualisation {
+	public partial class ТипВыдачаПорученияПредметыСобытияПоручениеДанныеДляВизуализации: Interfaces.ICoordinationVisualisation {
 		public string ТекстПоручения { get; set; }
 		
 		/// <summary>
 		/// The visualisation data of an issued instruction holds its text and no item.
 		/// </summary>
-		NS3.ТипРеквизитыПунктаДокумента NS.ICoordinationVisualisation.ПунктПоручения => null;
+		Adm01_005.ТипРеквизитыПунктаДокумента Interfaces.ICoordinationVisualisation.ПунктПоручения => null;
 	}
 	
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="urn:Exc01-005-00001:ExchangeMeta:v1.0.0")]
-	public partial class ТипВыдачаПорученияПредметыСобытияПоручениеДанныеДляКоординации: NS.ICoordinationVisualisation {
-		public NS3.ТипРеквизитыПунктаДокумента ПунктПоручения { get; set; }
+	public partial class ТипВыдачаПорученияПредметыСобытияПоручениеДанныеДляКоординации: Interfaces.ICoordinationVisualisation {
+		public Adm01_005.ТипРеквизитыПунктаДокумента ПунктПоручения { get; set; }
 			
-		public NS3.ТипРеквизитыПунктаДокумента ПунктВышестоящий { get; set; }
+		public Adm01_005.ТипРеквизитыПунктаДокумента ПунктВышестоящий { get; set; }
 			
 		/// <summary>
 		/// Each reference is written as a Проект element inside the wrapper. Null entries are not
@@ -53,32 +52,32 @@ namespace Briraria.Delo.Xsd.Digital.Exc01_005_00001
 		/// element altogether.
 		/// </summary>
 		[System.Xml.Serialization.XmlArrayItemAttribute("Проект", IsNullable=false)]
-		public NS6.ТипСсылкаСВидомСправочника[] НациональныеПроекты { get; set; }
+		public Cat01_005_0001.ТипСсылкаСВидомСправочника[] НациональныеПроекты { get; set; }
 			
 		/// <summary>
 		/// Items are serialized as Программа elements, and null items are not permitted.
 		/// </summary>
 		[System.Xml.Serialization.XmlArrayItemAttribute("Программа", IsNullable=false)]
-		public NS1.ТипСсылкаСВидомСправочника[] ГосударственныеПрограммы { get; set; }
+		public Cat01_005_0002.ТипСсылкаСВидомСправочника[] ГосударственныеПрограммы { get; set; }
 			
 		/// <summary>
 		/// Items are serialized as Инициатива elements, and null items are not permitted.
 		/// </summary>
 		[System.Xml.Serialization.XmlArrayItemAttribute("Инициатива", IsNullable=false)]
-		public NS2.ТипСсылкаСВидомСправочника[] ИнициативыСоциальноЭкономическогоРазвития { get; set; }
+		public Cat01_005_0003.ТипСсылкаСВидомСправочника[] ИнициативыСоциальноЭкономическогоРазвития { get; set; }
 			
-		public NS5.ТипДолжностноеЛицо АвторПоручения { get; set; }
+		public Adm01_003.ТипДолжностноеЛицо АвторПоручения { get; set; }
 			
-		public NS5.ТипДолжностноеЛицо Координатор { get; set; }
+		public Adm01_003.ТипДолжностноеЛицо Координатор { get; set; }
 			
-		public NS5.ТипДолжностноеЛицо Контролер { get; set; }
+		public Adm01_003.ТипДолжностноеЛицо Контролер { get; set; }
 	
 		/// <summary>
 		/// The interface view returns the same point-of-instruction reference as the public
 		/// property, so both paths stay in step and only the public one is serialized.
 		/// </summary>
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		NS3.ТипРеквизитыПунктаДокумента NS.ICoordinationVisualisation.ПунктПоручения { 
+		Adm01_005.ТипРеквизитыПунктаДокумента Interfaces.ICoordinationVisualisation.ПунктПоручения { 
 			get {
 				return this.ПунктПоручения; 
 			} 
@@ -168,7 +167,7 @@ namespace Briraria.Delo.Xsd.Digital.Exc01_005_00001
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:Exc01-005-00001:ExchangeMeta:v1.0.0")]
 	[System.Xml.Serialization.XmlRootAttribute("НазначениеОтветственногоСотрудника", Namespace="urn:Exc01-005-00001:ExchangeMeta:v1.0.0", IsNullable=false)]
-	public partial class ТипНазначениеОтветственногоСотрудника: NS.IDigitalResolution {
+	public partial class ТипНазначениеОтветственногоСотрудника: Interfaces.IDigitalResolution {
 		
 		public ТипИнформацияОПроцессе ИнформацияОПроцессе { get; set; }
 			
@@ -177,7 +176,7 @@ namespace Briraria.Delo.Xsd.Digital.Exc01_005_00001
 		/// event kind in the coordination status. Deserialization replaces it only when the
 		/// incoming XML has its own ИнформацияОСобытии element.
 		/// </summary>
-		public ТипИнформацияОСобытии ИнформацияОСобытии { get; set; } = new ТипИнформацияОСобытии() {СтатусСобытия = NS4.ТипСтатусСобытия.Координация, ВидИД = "Exc01-005-00001-Event0002", ВидНазвание = "Назначение ответственного сотрудника"};
+		public ТипИнформацияОСобытии ИнформацияОСобытии { get; set; } = new ТипИнформацияОСобытии() {СтатусСобытия = Adm01_002.ТипСтатусСобытия.Координация, ВидИД = "Exc01-005-00001-Event0002", ВидНазвание = "Назначение ответственного сотрудника"};
 		
 		public ТипНазначениеОтветственногоСотрудникаАгентыСобытия АгентыСобытия { get; set; }
 			
@@ -189,25 +188,25 @@ namespace Briraria.Delo.Xsd.Digital.Exc01_005_00001
 		/// types.
 		/// </summary>
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		ТипИнформацияОПроцессе NS.IDigitalResolution.ИнформацияОПроцессе {
+		ТипИнформацияОПроцессе Interfaces.IDigitalResolution.ИнформацияОПроцессе {
 			get {
 				return this.ИнформацияОПроцессе;
 			}
 		}
 		
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		ТипИнформацияОСобытии NS.IDigitalResolution.ИнформацияОСобытии {
+		ТипИнформацияОСобытии Interfaces.IDigitalResolution.ИнформацияОСобытии {
 			get {
 				return this.ИнформацияОСобытии;
 			}
 		}
 		
 		/// <summary>
-		/// Narrows the concrete agents type to NS.IEventAgents; it returns the same object, not a
+		/// Narrows the concrete agents type to Interfaces.IEventAgents; it returns the same object, not a
 		/// copy.
 		/// </summary>
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		NS.IEventAgents NS.IDigitalResolution.АгентыСобытия {
+		Interfaces.IEventAgents Interfaces.IDigitalResolution.АгентыСобытия {
 			get {
 				return this.АгентыСобытия;
 			}
@@ -218,7 +217,7 @@ namespace Briraria.Delo.Xsd.Digital.Exc01_005_00001
 		/// every event kind uniformly.
 		/// </summary>
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		NS.IEventSubjects NS.IDigitalResolution.ПредметыСобытия {
+		Interfaces.IEventSubjects Interfaces.IDigitalResolution.ПредметыСобытия {
 			get {
 				return this.ПредметыСобытия;
 			}
@@ -235,15 +234,15 @@ namespace Briraria.Delo.Xsd.Digital.Exc01_005_00001
 	
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="urn:Exc01-005-00001:ExchangeMeta:v1.0.0")]
-	public partial class ТипНазначениеОтветственногоСотрудникаПредметыСобытияПоручение: ТипПоручение, NS.ITask {
+	public partial class ТипНазначениеОтветственногоСотрудникаПредметыСобытияПоручение: ТипПоручение, Interfaces.ITask {
 		public ТипПредметыСобытияПоручениеДанныеДляВизуализации ДанныеДляВизуализации { get; set; }
 		
 		/// <summary>
-		/// The visualisation block satisfies NS.ITask through NS.ICoordinationVisualisation, so
+		/// The visualisation block satisfies Interfaces.ITask through Interfaces.ICoordinationVisualisation, so
 		/// callers read ПунктПоручения the same way for every task kind.
 		/// </summary>
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		NS.ICoordinationVisualisation NS.ITask.ДанныеДляВизуализации { 
+		Interfaces.ICoordinationVisualisation Interfaces.ITask.ДанныеДляВизуализации { 
 			get {
 				return this.ДанныеДляВизуализации;
 			} 
@@ -251,10 +250,10 @@ namespace Briraria.Delo.Xsd.Digital.Exc01_005_00001
 
 		/// <summary>
 		/// Coordination data is never carried for this subject type, so the getter always returns
-		/// null and is excluded from the XML. Callers going through NS.ITask must handle null.
+		/// null and is excluded from the XML. Callers going through Interfaces.ITask must handle null.
 		/// </summary>
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public NS.ICoordinationVisualisation ДанныеДляКоординации { 
+		public Interfaces.ICoordinationVisualisation ДанныеДляКоординации { 
 			get {
 				return null;
 			} 
@@ -272,7 +271,7 @@ namespace Briraria.Delo.Xsd.Digital.Exc01_005_00001
 	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="urn:Exc01-005-00001:ExchangeMeta:v1.0.0")]
 	public partial class ТипНазначениеОтветственногоСотрудникаПредметыСобытияДокладДанныеДляКоординации {
 		
-		private NS5.ТипДолжностноеЛицо[] ответственныеИсполнителяField;
+		private Adm01_003.ТипДолжностноеЛицо[] ответственныеИсполнителяField;
 		
 		/// <summary>
 		/// Each responsible official becomes an Ответственный element under
@@ -280,7 +279,7 @@ namespace Briraria.Delo.Xsd.Digital.Exc01_005_00001
 		/// an empty wrapper.
 		/// </summary>
 		[System.Xml.Serialization.XmlArrayItemAttribute("Ответственный", IsNullable=false)]
-		public NS5.ТипДолжностноеЛицо[] ОтветственныеИсполнителя {
+		public Adm01_003.ТипДолжностноеЛицо[] ОтветственныеИсполнителя {
 			get {
 				return this.ответственныеИсполнителяField;
 			}
@@ -293,28 +292,28 @@ namespace Briraria.Delo.Xsd.Digital.Exc01_005_00001
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:Exc01-005-00001:ExchangeMeta:v1.0.0")]
 	[System.Xml.Serialization.XmlRootAttribute("ПредставлениеДокладаИсполнителя", Namespace="urn:Exc01-005-00001:ExchangeMeta:v1.0.0", IsNullable=false)]
-	public partial class ТипПредставлениеДокладаИсполнителя: NS.IDigitalResolution {
+	public partial class ТипПредставлениеДокладаИсполнителя: Interfaces.IDigitalResolution {
 		public ТипИнформацияОПроцессе ИнформацияОПроцессе { get; set; }
 			
 		/// <summary>
 		/// Default metadata for the executor-report event; it is overwritten if the received
 		/// document supplies its own event information.
 		/// </summary>
-		public ТипИнформацияОСобытии ИнформацияОСобытии { get; set; } = new ТипИнформацияОСобытии() {СтатусСобытия = NS4.ТипСтатусСобытия.Координация, ВидИД = "Exc01-005-00001-Event0003", ВидНазвание = "Представление доклада исполнителя"};
+		public ТипИнформацияОСобытии ИнформацияОСобытии { get; set; } = new ТипИнформацияОСобытии() {СтатусСобытия = Adm01_002.ТипСтатусСобытия.Координация, ВидИД = "Exc01-005-00001-Event0003", ВидНазвание = "Представление доклада исполнителя"};
 		
 		public ТипПредставлениеДокладаИсполнителяАгентыСобытия АгентыСобытия { get; set; }
 			
 		public ТипПредставлениеДокладаИсполнителяПредметыСобытия ПредметыСобытия { get; set; }
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		NS.IEventAgents NS.IDigitalResolution.АгентыСобытия {
+		Interfaces.IEventAgents Interfaces.IDigitalResolution.АгентыСобытия {
 			get {
 				return this.АгентыСобытия;
 			}
 		}
 		
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		NS.IEventSubjects NS.IDigitalResolution.ПредметыСобытия {
+		Interfaces.IEventSubjects Interfaces.IDigitalResolution.ПредметыСобытия {
 			get {
 				return this.ПредметыСобытия;
 			}
@@ -323,17 +322,17 @@ namespace Briraria.Delo.Xsd.Digital.Exc01_005_00001
 	
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="urn:Exc01-005-00001:ExchangeMeta:v1.0.0")]
-	public partial class ТипПредставлениеДокладаИсполнителяАгентыСобытия: NS.IEventAgents {
+	public partial class ТипПредставлениеДокладаИсполнителяАгентыСобытия: Interfaces.IEventAgents {
 		public ТипПредставлениеДокладаИсполнителяАгентыСобытияАгентОтправитель АгентОтправитель { get; set; }
 			
 		public ТипАгентыСобытияАгентыПолучателиИнициатор АгентыПолучатели { get; set; }
 		
 		/// <summary>
-		/// The interface view exposes the initiator-recipient object as NS.IRecipients; it is
+		/// The interface view exposes the initiator-recipient object as Interfaces.IRecipients; it is
 		/// hidden from XML because the public property is serialized already.
 		/// </summary>
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		NS.IRecipients NS.IEventAgents.АгентыПолучатели { 
+		Interfaces.IRecipients Interfaces.IEventAgents.АгентыПолучатели { 
 			get {
 				return this.АгентыПолучатели; 
 			} 
@@ -351,7 +350,7 @@ namespace Briraria.Delo.Xsd.Digital.Exc01_005_00001
 	
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="urn:Exc01-005-00001:ExchangeMeta:v1.0.0")]
-	public partial class ТипПредставлениеДокладаИсполнителяПредметыСобытия: NS.IEventSubjects {
+	public partial class ТипПредставлениеДокладаИсполнителяПредметыСобытия: Interfaces.IEventSubjects {
 		
 		/// <summary>
 		/// A report event carries no proposal, so this always returns null and is hidden from the
@@ -369,11 +368,11 @@ namespace Briraria.Delo.Xsd.Digital.Exc01_005_00001
 		public ТипПредставлениеДокладаИсполнителяПредметыСобытияДоклад Доклад { get; set; }
 	
 		/// <summary>
-		/// The interface view of the task is typed as NS.ITask; the concrete Поручение property is
+		/// The interface view of the task is typed as Interfaces.ITask; the concrete Поручение property is
 		/// what is serialized.
 		/// </summary>
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		NS.ITask NS.IEventSubjects.Поручение {
+		Interfaces.ITask Interfaces.IEventSubjects.Поручение {
 			get {
 				return this.Поручение;
 			}
@@ -384,7 +383,7 @@ namespace Briraria.Delo.Xsd.Digital.Exc01_005_00001
 		/// interface.
 		/// </summary>
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		ТипДоклад NS.IEventSubjects.Доклад {
+		ТипДоклад Interfaces.IEventSubjects.Доклад {
 			get {
 				return this.Доклад;
 			}
@@ -393,12 +392,12 @@ namespace Briraria.Delo.Xsd.Digital.Exc01_005_00001
 	
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="urn:Exc01-005-00001:ExchangeMeta:v1.0.0")]
-	public partial class ТипПредставлениеДокладаИсполнителяПредметыСобытияПоручение : ТипПоручение, NS.ITask {
+	public partial class ТипПредставлениеДокладаИсполнителяПредметыСобытияПоручение : ТипПоручение, Interfaces.ITask {
 		
 		public ТипПредметыСобытияПоручениеДанныеДляВизуализации ДанныеДляВизуализации { get; set; }
 	
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		NS.ICoordinationVisualisation NS.ITask.ДанныеДляВизуализации { 
+		Interfaces.ICoordinationVisualisation Interfaces.ITask.ДанныеДляВизуализации { 
 			get {
 				return this.ДанныеДляВизуализации;
 			} 
@@ -409,7 +408,7 @@ namespace Briraria.Delo.Xsd.Digital.Exc01_005_00001
 		/// shape, so consumers must not expect coordination data here.
 		/// </summary>
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public NS.ICoordinationVisualisation ДанныеДляКоординации { 
+		public Interfaces.ICoordinationVisualisation ДанныеДляКоординации { 
 			get {
 				return null;
 			} 
@@ -447,7 +446,7 @@ namespace Briraria.Delo.Xsd.Digital.Exc01_005_00001
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:Exc01-005-00001:ExchangeMeta:v1.0.0")]
 	[System.Xml.Serialization.XmlRootAttribute("ПредставлениеПредложенияСоисполнителя", Namespace="urn:Exc01-005-00001:ExchangeMeta:v1.0.0", IsNullable=false)]
-	public partial class ТипПредставлениеПредложенияСоисполнителя: NS.IDigitalResolution {
+	public partial class ТипПредставлениеПредложенияСоисполнителя: Interfaces.IDigitalResolution {
 		
 		public ТипИнформацияОПроцессе ИнформацияОПроцессе { get; set; }
 			
@@ -455,35 +454,35 @@ namespace Briraria.Delo.Xsd.Digital.Exc01_005_00001
 		/// Default metadata for the co-executor-proposal event, in the coordination status like the
 		/// other intermediate events.
 		/// </summary>
-		public ТипИнформацияОСобытии ИнформацияОСобытии { get; set; } = new ТипИнформацияОСобытии() {СтатусСобытия = NS4.ТипСтатусСобытия.Координация, ВидИД = "Exc01-005-00001-Event0004", ВидНазвание = "Представление предложения соисполнителя"};
+		public ТипИнформацияОСобытии ИнформацияОСобытии { get; set; } = new ТипИнформацияОСобытии() {СтатусСобытия = Adm01_002.ТипСтатусСобытия.Координация, ВидИД = "Exc01-005-00001-Event0004", ВидНазвание = "Представление предложения соисполнителя"};
 		
 		public ТипПредставлениеПредложенияСоисполнителяАгентыСобытия АгентыСобытия { get; set; }
 			
 		public ТипПредставлениеПредложенияСоисполнителяПредметыСобытия ПредметыСобытия { get; set; }
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		ТипИнформацияОПроцессе NS.IDigitalResolution.ИнформацияОПроцессе {
+		ТипИнформацияОПроцессе Interfaces.IDigitalResolution.ИнформацияОПроцессе {
 			get {
 				return this.ИнформацияОПроцессе;
 			}
 		}
 		
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		ТипИнформацияОСобытии NS.IDigitalResolution.ИнформацияОСобытии {
+		ТипИнформацияОСобытии Interfaces.IDigitalResolution.ИнформацияОСобытии {
 			get {
 				return this.ИнформацияОСобытии;
 			}
 		}
 		
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		NS.IEventAgents NS.IDigitalResolution.АгентыСобытия {
+		Interfaces.IEventAgents Interfaces.IDigitalResolution.АгентыСобытия {
 			get {
 				return this.АгентыСобытия;
 			}
 		}
 		
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		NS.IEventSubjects NS.IDigitalResolution.ПредметыСобытия {
+		Interfaces.IEventSubjects Interfaces.IDigitalResolution.ПредметыСобытия {
 			get {
 				return this.ПредметыСобытия;
 			}
@@ -499,11 +498,11 @@ namespace Briraria.Delo.Xsd.Digital.Exc01_005_00001
 
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="urn:Exc01-005-00001:ExchangeMeta:v1.0.0")]
-	public partial class ТипПредставлениеПредложенияСоисполнителяПредметыСобытияПоручение: ТипПоручение, NS.ITask {
+	public partial class ТипПредставлениеПредложенияСоисполнителяПредметыСобытияПоручение: ТипПоручение, Interfaces.ITask {
 		public ТипПредметыСобытияПоручениеДанныеДляВизуализации ДанныеДляВизуализации { get; set; }
 			
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		NS.ICoordinationVisualisation NS.ITask.ДанныеДляВизуализации { 
+		Interfaces.ICoordinationVisualisation Interfaces.ITask.ДанныеДляВизуализации { 
 			get {
 				return this.ДанныеДляВизуализации;
 			} 
@@ -513,7 +512,7 @@ namespace Briraria.Delo.Xsd.Digital.Exc01_005_00001
 		/// Always null; a co-executor proposal event carries no coordination data for its task.
 		/// </summary>
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public NS.ICoordinationVisualisation ДанныеДляКоординации { 
+		public Interfaces.ICoordinationVisualisation ДанныеДляКоординации { 
 			get {
 				return null;
 			} 
@@ -522,7 +521,7 @@ namespace Briraria.Delo.Xsd.Digital.Exc01_005_00001
 	
 	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="urn:Exc01-005-00001:ExchangeMeta:v1.0.0")]
 	public partial class ТипПредставлениеПредложенияСоисполнителяПредметыСобытияПоручениеДанныеДляВизуализации {
-		public NS3.ТипРеквизитыПунктаДокумента ПунктПоручения { get; set; }
+		public Adm01_005.ТипРеквизитыПунктаДокумента ПунктПоручения { get; set; }
 			
 	}
 	
@@ -557,14 +556,14 @@ namespace Briraria.Delo.Xsd.Digital.Exc01_005_00001
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:Exc01-005-00001:ExchangeMeta:v1.0.0")]
 	[System.Xml.Serialization.XmlRootAttribute("ВозвращениеДокладаНаДоработку", Namespace="urn:Exc01-005-00001:ExchangeMeta:v1.0.0", IsNullable=false)]
-	public partial class ТипВозвращениеДокладаНаДоработку: NS.IDigitalResolution {
+	public partial class ТипВозвращениеДокладаНаДоработку: Interfaces.IDigitalResolution {
 		public ТипИнформацияОПроцессе ИнформацияОПроцессе { get; set; }
 			
 		/// <summary>
 		/// Default metadata for returning a report for rework; it stays in the coordination status
 		/// because control continues.
 		/// </summary>
-		public ТипИнформацияОСобытии ИнформацияОСобытии { get; set; } = new ТипИнформацияОСобытии() {СтатусСобытия = NS4.ТипСтатусСобытия.Координация, ВидИД = "Exc01-005-00001-Event0005", ВидНазвание = "Возвращение доклада на доработку"};
+		public ТипИнформацияОСобытии ИнформацияОСобытии { get; set; } = new ТипИнформацияОСобытии() {СтатусСобытия = Adm01_002.ТипСтатусСобытия.Координация, ВидИД = "Exc01-005-00001-Event0005", ВидНазвание = "Возвращение доклада на доработку"};
 		
 		public ТипВозвращениеДокладаНаДоработкуАгентыСобытия АгентыСобытия { get; set; }
 			
@@ -572,28 +571,28 @@ namespace Briraria.Delo.Xsd.Digital.Exc01_005_00001
 
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		ТипИнформацияОПроцессе NS.IDigitalResolution.ИнформацияОПроцессе {
+		ТипИнформацияОПроцессе Interfaces.IDigitalResolution.ИнформацияОПроцессе {
 			get {
 				return this.ИнформацияОПроцессе;
 			}
 		}
 		
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		ТипИнформацияОСобытии NS.IDigitalResolution.ИнформацияОСобытии {
+		ТипИнформацияОСобытии Interfaces.IDigitalResolution.ИнформацияОСобытии {
 			get {
 				return this.ИнформацияОСобытии;
 			}
 		}
 		
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		NS.IEventAgents NS.IDigitalResolution.АгентыСобытия {
+		Interfaces.IEventAgents Interfaces.IDigitalResolution.АгентыСобытия {
 			get {
 				return this.АгентыСобытия;
 			}
 		}
 		
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		NS.IEventSubjects NS.IDigitalResolution.ПредметыСобытия {
+		Interfaces.IEventSubjects Interfaces.IDigitalResolution.ПредметыСобытия {
 			get {
 				return this.ПредметыСобытия;
 			}
@@ -609,11 +608,11 @@ namespace Briraria.Delo.Xsd.Digital.Exc01_005_00001
 	
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="urn:Exc01-005-00001:ExchangeMeta:v1.0.0")]
-	public partial class ТипВозвращениеДокладаНаДоработкуПредметыСобытияПоручение: ТипПоручение, NS.ITask {
+	public partial class ТипВозвращениеДокладаНаДоработкуПредметыСобытияПоручение: ТипПоручение, Interfaces.ITask {
 		public ТипПредметыСобытияПоручениеДанныеДляВизуализации ДанныеДляВизуализации { get; set; }
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		NS.ICoordinationVisualisation NS.ITask.ДанныеДляВизуализации { 
+		Interfaces.ICoordinationVisualisation Interfaces.ITask.ДанныеДляВизуализации { 
 			get {
 				return this.ДанныеДляВизуализации;
 			} 
@@ -623,7 +622,7 @@ namespace Briraria.Delo.Xsd.Digital.Exc01_005_00001
 		/// Always null; returning a report for rework carries only visualisation data for the task.
 		/// </summary>
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		public NS.ICoordinationVisualisation ДанныеДляКоординации { 
+		public Interfaces.ICoordinationVisualisation ДанныеДляКоординации { 
 			get {
 				return null;
 			} 
@@ -632,14 +631,14 @@ namespace Briraria.Delo.Xsd.Digital.Exc01_005_00001
 
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="urn:Exc01-005-00001:ExchangeMeta:v1.0.0")]
-	public partial class ТипПредметыСобытияПоручениеДанныеДляВизуализации: NS.ICoordinationVisualisation {
-		public NS3.ТипРеквизитыПунктаДокумента ПунктПоручения { get; set; }
+	public partial class ТипПредметыСобытияПоручениеДанныеДляВизуализации: Interfaces.ICoordinationVisualisation {
+		public Adm01_005.ТипРеквизитыПунктаДокумента ПунктПоручения { get; set; }
 
 		/// <summary>
 		/// This hides the interface copy from serialization, so ПунктПоручения is emitted once.
 		/// </summary>
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		NS3.ТипРеквизитыПунктаДокумента NS.ICoordinationVisualisation.ПунктПоручения { 
+		Adm01_005.ТипРеквизитыПунктаДокумента Interfaces.ICoordinationVisualisation.ПунктПоручения { 
 			get {
 				return this.ПунктПоручения; 
 			} 
@@ -683,42 +682,42 @@ namespace Briraria.Delo.Xsd.Digital.Exc01_005_00001
 	[System.SerializableAttribute()]
 	[System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:Exc01-005-00001:ExchangeMeta:v1.0.0")]
 	[System.Xml.Serialization.XmlRootAttribute("ПрекращениеКонтроляПоручения", Namespace="urn:Exc01-005-00001:ExchangeMeta:v1.0.0", IsNullable=false)]
-	public partial class ТипПрекращениеКонтроляПоручения: NS.IDigitalResolution {
+	public partial class ТипПрекращениеКонтроляПоручения: Interfaces.IDigitalResolution {
 		public ТипИнформацияОПроцессе ИнформацияОПроцессе { get; set; }
 			
 		/// <summary>
 		/// This is the only event here preset to the Завершение status, because stopping control
 		/// ends the process.
 		/// </summary>
-		public ТипИнформацияОСобытии ИнформацияОСобытии { get; set; } = new ТипИнформацияОСобытии() {СтатусСобытия = NS4.ТипСтатусСобытия.Завершение, ВидИД = "Exc01-005-00001-Event0006", ВидНазвание = "Прекращение контроля поручения"};
+		public ТипИнформацияОСобытии ИнформацияОСобытии { get; set; } = new ТипИнформацияОСобытии() {СтатусСобытия = Adm01_002.ТипСтатусСобытия.Завершение, ВидИД = "Exc01-005-00001-Event0006", ВидНазвание = "Прекращение контроля поручения"};
 		
 		public ТипПрекращениеКонтроляПорученияАгентыСобытия АгентыСобытия { get; set; }
 			
 		public ТипПрекращениеКонтроляПорученияПредметыСобытия ПредметыСобытия { get; set; }
 
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		ТипИнформацияОПроцессе NS.IDigitalResolution.ИнформацияОПроцессе {
+		ТипИнформацияОПроцессе Interfaces.IDigitalResolution.ИнформацияОПроцессе {
 			get {
 				return this.ИнформацияОПроцессе;
 			}
 		}
 		
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		ТипИнформацияОСобытии NS.IDigitalResolution.ИнформацияОСобытии {
+		ТипИнформацияОСобытии Interfaces.IDigitalResolution.ИнформацияОСобытии {
 			get {
 				return this.ИнформацияОСобытии;
 			}
 		}
 		
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		NS.IEventAgents NS.IDigitalResolution.АгентыСобытия {
+		Interfaces.IEventAgents Interfaces.IDigitalResolution.АгентыСобытия {
 			get {
 				return this.АгентыСобытия;
 			}
 		}
 		
 		[System.Xml.Serialization.XmlIgnoreAttribute()]
-		NS.IEventSubjects NS.IDigitalResolution.ПредметыСобытия {
+		Interfaces.IEventSubjects Interfaces.IDigitalResolution.ПредметыСобытия {
 			get {
 				return this.ПредметыСобытия;
 			}
@@ -732,4 +731,3 @@ namespace Briraria.Delo.Xsd.Digital.Exc01_005_00001
 		public ТипИнициатор Инициатор { get; set; }		
 	}
 }
-#pragma warning restore
