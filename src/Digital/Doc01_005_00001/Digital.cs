@@ -191,8 +191,6 @@ namespace Briraria.Delo.Xsd.Digital.Doc01_002_00001
         /// </summary>
         private static IEnumerable<IDigitalResolution> MakeDigitalResolutionList(ТипСообщенияДокумента сообщенияДокумента)
         {
-            var result = new List<IDigitalResolution>();
-
             // The parameter is dereferenced without a check, so a document whose
             // СообщенияДокумента element was absent throws NullReferenceException here rather than
             // yielding an empty list. A present element with no children leaves Any null too when
@@ -203,15 +201,15 @@ namespace Briraria.Delo.Xsd.Digital.Doc01_002_00001
                 // checked by Deserialize, which throws on a mismatch.
                 switch (taskNode.LocalName) {
                     case "ПринятиеИнформацииОбИсполнении":
-                        return (IDigitalResolution) DeserializeResolution<ТипПринятиеИнформацииОбИсполнении>(taskNode.OuterXml);
+                        return DeserializeResolution<ТипПринятиеИнформацииОбИсполнении>(taskNode.OuterXml);
                     case "ПрекращениеКонтроляПоручения":
-                        return (IDigitalResolution) DeserializeResolution<ТипПрекращениеКонтроляПоручения>(taskNode.OuterXml);
+                        return DeserializeResolution<ТипПрекращениеКонтроляПоручения>(taskNode.OuterXml);
                     case "ВозвращениеДокладаНаДоработку":
-                        return (IDigitalResolution) DeserializeResolution<ТипВозвращениеДокладаНаДоработку>(taskNode.OuterXml);
+                        return DeserializeResolution<ТипВозвращениеДокладаНаДоработку>(taskNode.OuterXml);
                     case "ИзменениеСрокаПоручения":
-                        return (IDigitalResolution) DeserializeResolution<ТипИзменениеСрокаПоручения>(taskNode.OuterXml);
+                        return DeserializeResolution<ТипИзменениеСрокаПоручения>(taskNode.OuterXml);
                     case "НазначениеОтветственногоСотрудника":
-                        return (IDigitalResolution) DeserializeResolution<ТипНазначениеОтветственногоСотрудника>(taskNode.OuterXml);
+                        return DeserializeResolution<ТипНазначениеОтветственногоСотрудника>(taskNode.OuterXml);
                     // These two names return null so the Where below filters them out; they
                     // produce no entry in the result instead of raising the unknown-node error.
                     case "ВыдачаПоручения":
@@ -225,8 +223,7 @@ namespace Briraria.Delo.Xsd.Digital.Doc01_002_00001
             // Materializing into a List fixes the result once, so later enumeration of the
             // returned value does not deserialize the nodes again. The order of resolutions
             // follows the order of the child elements in the source XML.
-            result.AddRange(dispatches);
-            return new ListExt<IDigitalResolution>(result);
+            return new ListExt<IDigitalResolution>(dispatches);
         }
 
         /// <summary>
