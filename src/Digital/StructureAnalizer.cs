@@ -47,9 +47,9 @@ public static class StructureAnalizer
 
         var idvid = doc.First("Документ/ДанныеДокумента/ЗаголовокДокумента/@ВидИД")?.Value;
 
-        var translations = doc.All("Документ/ДанныеДокумента/СообщенияДокумента/ВыдачаПоручения");
+        var issuedInstructions = doc.All("Документ/ДанныеДокумента/СообщенияДокумента/ВыдачаПоручения");
 
-        if (idvid == "Doc01-002-00001" && translations.Count > 0)
+        if (idvid == "Doc01-002-00001" && issuedInstructions.Count > 0)
             errors.Add("Документ вида Doc01-002-00001 не должен содержать элементы вида Exc01-005-00001-Event0001 (Выдача поручения).");
 
         if (outDocument)
