@@ -314,11 +314,11 @@ namespace Briraria.Delo.XSD
 
             // Created after the handler is attached, so no validation event can be missed.
             reader = XmlReader.Create(fileStream, settings);
-            XmlDocument docutment = new ();
+            XmlDocument document = new ();
              // Loading reads the whole stream, and validation events are raised during this read.
-             docutment.Load(reader);
+             document.Load(reader);
 
-            return docutment;
+            return document;
         }
 
     }
@@ -328,13 +328,13 @@ namespace Briraria.Delo.XSD
     /// <summary>
     /// Помощник
     /// </summary>
-    internal static class HelpingExtentions
+    internal static class HelpingExtensions
     {
         /// <summary>
         /// Passing null as the target namespace makes the set take the namespace from the schema's
-        /// own targetNamespace. The nameSpase argument plays no part in this.
+        /// own targetNamespace. The nameSpace argument plays no part in this.
         /// </summary>
-        public static void Add(this XmlSchemaSet schemaSet, string nameSpase, Stream stream)
+        public static void Add(this XmlSchemaSet schemaSet, string nameSpace, Stream stream)
         {
             // Without Parse, any DTD in a schema resource would cause a throw, because the
             // reader's default is to prohibit DTDs.
@@ -350,8 +350,8 @@ namespace Briraria.Delo.XSD
         public static void AddFromResource(this XmlSchemaSet schemaSet, string nameSpace, byte[] schemaData)
         {
             // Disposed after Add, which has already read the whole schema.
-            using var shemaStream = new MemoryStream(schemaData);
-            Add(schemaSet, nameSpace, shemaStream);
+            using var schemaStream = new MemoryStream(schemaData);
+            Add(schemaSet, nameSpace, schemaStream);
         }
         /// <summary>
         /// For schemas whose namespace is taken from their own targetNamespace.
@@ -362,8 +362,8 @@ namespace Briraria.Delo.XSD
         }
         public static void AddFromResource(this XmlSchemaSet schemaSet, string nameSpace, string schemaData)
         {
-            using var shemaStream = schemaData.GenerateStream();
-            Add(schemaSet, nameSpace, shemaStream);
+            using var schemaStream = schemaData.GenerateStream();
+            Add(schemaSet, nameSpace, schemaStream);
         }
         public static void AddFromResource(this XmlSchemaSet schemaSet, string schemaData)
         {
